@@ -1,0 +1,8 @@
+using System.Collections.ObjectModel;
+
+namespace CYNOTEC.Controls
+{
+    public class PinGroupCollection : Collection<PinGroup>
+    {
+    }
+}
