@@ -12,14 +12,13 @@ namespace CYNOTEC.Controls
         {
             List<PointF> points = new List<PointF>();
 
-            // Step between vertices in degrees; sides of 6 gives 60. With sides of zero this is
-            // infinity and the loop below yields one point.
+            // Step between vertices in degrees; sides of 6 gives 60.
             float trueStartingAngle = 360F / sides;
             float currentAngle = startingAngle;
 
-            // Loops while the angle stays below a full turn from the start, so 6 sides starting at
-            // 30 give points at 30, 90, 150, 210, 270 and 330.
-            for (double angle = startingAngle; angle < startingAngle + 360; angle += trueStartingAngle)
+            // Adds one vertex per side, so 6 sides starting at 30 give points at 30, 90, 150, 210,
+            // 270 and 330.
+            for (int i = 0; i < sides; i++)
             {
                 points.Add(DegreesToXPoint(currentAngle, radius, center));
                 currentAngle += trueStartingAngle;
@@ -51,7 +50,7 @@ namespace CYNOTEC.Controls
             float trueStartingAngle = 360F / sides;
             float currentAngle      = startingAngle;
 
-            for (double angle = startingAngle; angle < startingAngle + 360; angle += trueStartingAngle)
+            for (int i = 0; i < sides; i++)
             {
                 points.Add(DegreesToXPoint(currentAngle, radius, center));
                 currentAngle += trueStartingAngle;
@@ -98,21 +97,11 @@ namespace CYNOTEC.Controls
         }
 
         /// <summary>
-        /// Joins with Environment.NewLine and adds no trailing newline. An empty array throws when
-        /// the last element is read.
+        /// Joins with Environment.NewLine and adds no trailing newline.
         /// </summary>
         public static string RemarksToString(string[] remarks)
         {
-            string strRemarks = "";
-
-            for (int i = 0; i < remarks.Length - 1; i++)
-            {
-                strRemarks += remarks[i] + Environment.NewLine;
-            }
-
-            strRemarks += remarks[remarks.Length - 1];
-
-            return strRemarks;
+            return string.Join(Environment.NewLine, remarks);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace CYNOTEC.Controls.Tests
         }
 
         [Fact]
-        public void CalculateVertices_HexagonFrom30_PutsOneVertexStraightAboveTheCentre()
+        public void CalculateVertices_GivesOneVertexPerSide_HexagonFrom30_PutsOneStraightAboveTheCentre()
         {
             PointF[] points = Util.CalculateVertices(6, 20, 30, new PointF(70, 70));
             XPoint[] xPoints = Util.CalculateVertices(6, 20, 30, new XPoint(70, 70));
@@ -29,6 +29,8 @@ namespace CYNOTEC.Controls.Tests
                 Assert.Equal(points[i].X, xPoints[i].X, 3);
                 Assert.Equal(points[i].Y, xPoints[i].Y, 3);
             }
+            Assert.Equal(7, Util.CalculateVertices(7, 20, 0, new PointF(70, 70)).Length);
+            Assert.Equal(7, Util.CalculateVertices(7, 20, 0, new XPoint(70, 70)).Length);
         }
 
         [Fact]
@@ -50,9 +52,10 @@ namespace CYNOTEC.Controls.Tests
         }
 
         [Fact]
-        public void RemarksToString_JoinsWithNewLineAndNoTrailingNewLine()
+        public void RemarksToString_JoinsWithNewLineAndNoTrailingNewLine_EmptyForNoRemarks()
         {
             Assert.Equal("Pin 1" + Environment.NewLine + "Pin 2", Util.RemarksToString(new[] { "Pin 1", "Pin 2" }));
+            Assert.Equal("", Util.RemarksToString(new string[0]));
         }
     }
 }
