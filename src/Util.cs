@@ -13,7 +13,7 @@ namespace CYNOTEC.Controls
             List<PointF> points = new List<PointF>();
 
             // Step between vertices in degrees; sides of 6 gives 60.
-            float trueStartingAngle = 360F / sides;
+            float angleStep = 360F / sides;
             float currentAngle = startingAngle;
 
             // Adds one vertex per side, so 6 sides starting at 30 give points at 30, 90, 150, 210,
@@ -21,7 +21,7 @@ namespace CYNOTEC.Controls
             for (int i = 0; i < sides; i++)
             {
                 points.Add(DegreesToXPoint(currentAngle, radius, center));
-                currentAngle += trueStartingAngle;
+                currentAngle += angleStep;
             }
 
             return points.ToArray();
@@ -47,13 +47,13 @@ namespace CYNOTEC.Controls
         {
             List<XPoint> points = new List<XPoint>();
 
-            float trueStartingAngle = 360F / sides;
+            float angleStep = 360F / sides;
             float currentAngle      = startingAngle;
 
             for (int i = 0; i < sides; i++)
             {
                 points.Add(DegreesToXPoint(currentAngle, radius, center));
-                currentAngle += trueStartingAngle;
+                currentAngle += angleStep;
             }
 
             return points.ToArray();
