@@ -78,7 +78,7 @@ namespace CYNOTEC.Controls
         public static XSize GetPdfParagraphSize(XGraphics xGraphics, XFont font, string[] remarks)
         {
             XSize size;
-            double heigth = 0;
+            double height = 0;
             double width = 0;
 
             foreach (var paragraph in remarks)
@@ -90,10 +90,10 @@ namespace CYNOTEC.Controls
                     width = size.Width;
                 }
 
-                heigth += size.Height;
+                height += size.Height;
             }
 
-            return new XSize(width, heigth);
+            return new XSize(width, height);
         }
 
         /// <summary>
