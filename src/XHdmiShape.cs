@@ -53,9 +53,6 @@ namespace CYNOTEC.Controls
             double x31 = x1;
             double y31 = rect.Y + triWidth / 2 + cornerRadius / 6;
 
-            double x40 = x1;
-            double y40 = rect.Y;
-
             double x5 = x1;
             double y5 = rect.Y + cornerRadius / 2;
 
@@ -73,7 +70,7 @@ namespace CYNOTEC.Controls
             xGraphicsPath.AddBezier(p10, p21, p31, p5);
             // The 195 to 270 degree sweep leaves off the part of the corner that the incoming
             // curve replaces; the bottom-left arc mirrors it as 90 to 165.
-            xGraphicsPath.AddArc(x40, y40, cornerRadius, cornerRadius, 195, 75);
+            xGraphicsPath.AddArc(x1, rect.Y, cornerRadius, cornerRadius, 195, 75);
             xGraphicsPath.AddArc(rect.X + rect.Width - cornerRadius, rect.Y, cornerRadius, cornerRadius, 270, 90 );
             xGraphicsPath.AddArc(rect.X + rect.Width - cornerRadius, rect.Y + rect.Height - cornerRadius, cornerRadius, cornerRadius, 0, 90);
             xGraphicsPath.AddArc(x1, rect.Y + rect.Height - cornerRadius, cornerRadius, cornerRadius, 90, 75);
