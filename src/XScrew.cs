@@ -23,11 +23,11 @@ namespace CYNOTEC.Controls
 
         private static void DrawPdfScrewShape(XGraphics xGraphics, XRect screwRect)
         {
-            XPoint xPoint = new XPoint(screwRect.X + screwRect.Width / 2, screwRect.Y + screwRect.Height / 2);
+            XPoint center = new XPoint(screwRect.X + screwRect.Width / 2, screwRect.Y + screwRect.Height / 2);
             // Hexagon with a 30 degree start puts vertices at 30, 90, 150 and so on, so one point
             // is straight up; the radius is half the width, so it spans the rect height only when
             // the rect is square.
-            XPoint[] xPoints = Util.CalculateVertices(6, screwRect.Width / 2, 30, xPoint);
+            XPoint[] xPoints = Util.CalculateVertices(6, screwRect.Width / 2, 30, center);
 
             xGraphics.DrawPolygon(XPens.Black, XBrushes.White, xPoints, XFillMode.Winding);
         }
